@@ -1,0 +1,25 @@
+using System.IO;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class SaveSoundSetting : MonoBehaviour
+{
+    public AudioSource _audioBG;
+    private float _selection;
+    string[] StringSoundIndex;
+
+    void Start()
+    {
+        _audioBG.Play();
+
+        string path = Path.Combine(Application.persistentDataPath + "/", "data2.bin");
+        StringSoundIndex = File.ReadAllLines(path);
+        _selection = float.Parse(StringSoundIndex[0]);
+
+        AudioListener.volume = _selection;
+    }
+
+    void Update()
+    {
+    }
+}
