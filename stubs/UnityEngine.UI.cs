@@ -1,2 +1,2 @@
-// Stand-in for Unity's UI namespace, which src/ names and does not use.
+// Stand-in for Unity's UI namespace.
 namespace UnityEngine.UI { }

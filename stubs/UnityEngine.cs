@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that src/ and the start call.
+// Stand-in for the Unity engine.
 using System.Reflection;
 namespace UnityEngine
 {
@@ -18,7 +18,7 @@ namespace UnityEngine
 		public Transform transform = new Transform();
 		public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 	}
-	public enum TouchPhase { Began, Moved }
+	public enum TouchPhase { Moved }
 	public struct Touch { public TouchPhase phase; public Vector2 deltaPosition; }
 	public static class Input
 	{
