@@ -8,6 +8,6 @@ camera.SendMessage("Start");
 Debug.Log("volume " + AudioListener.volume);
 while (System.Console.ReadLine() is string line)
 {
-	Input.touches = line == "" ? new Touch[0] : new[] { new Touch { phase = TouchPhase.Moved, deltaPosition = new Vector2 { x = float.Parse(line) } } };
+	Input.touches = !float.TryParse(line, System.Globalization.CultureInfo.InvariantCulture, out var x) ? [] : new[] { new Touch { phase = TouchPhase.Moved, deltaPosition = new Vector2 { x = x } } };
 	camera.SendMessage("Update");
 }

@@ -13,6 +13,7 @@ public class SaveSoundSetting : MonoBehaviour
         _audioBG.Play();
 
         string path = Path.Combine(Application.persistentDataPath + "/", "data2.bin");
+        if (!File.Exists(path) || new FileInfo(path).Length == 0) return;
         StringSoundIndex = File.ReadAllLines(path);
         _selection = float.Parse(StringSoundIndex[0]);
 
