@@ -25,9 +25,9 @@ public class MoveCameraInTouch : MonoBehaviour
 
         void RemoveFromRight()
         {
-            Vector3 axisY = transform.position;
-            axisY.x -= 0.1f;
-            transform.position = axisY;
+            Vector3 axisX = transform.position;
+            axisX.x -= 0.1f;
+            transform.position = axisX;
 	        
         }
 	// Update is called once per frame
